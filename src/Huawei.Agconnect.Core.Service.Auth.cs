@@ -5,6 +5,34 @@ using Java.Interop;
 namespace Huawei.Agconnect.Core.Service.Auth {
 	
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']"
+	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/AuthProvider", "", "Huawei.Agconnect.Core.Service.Auth.IAuthProviderInvoker")]
+	public partial interface IAuthProvider : IJavaObject, IJavaPeerable {
+
+		global::Com.Huawei.Hmf.Tasks.Task Tokens {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']/method[@name='getTokens' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getTokens", "()Lcom/huawei/hmf/tasks/Task;", "GetGetTokensHandler:Huawei.Agconnect.Core.Service.Auth.IAuthProviderInvoker, Shared.Droid.JPush")] get;
+		}
+
+		string Uid {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']/method[@name='getUid' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getUid", "()Ljava/lang/String;", "GetGetUidHandler:Huawei.Agconnect.Core.Service.Auth.IAuthProviderInvoker, Shared.Droid.JPush")] get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']/method[@name='addTokenListener' and count(parameter)=1 and parameter[1][@type='com.huawei.agconnect.core.service.auth.OnTokenListener']]"
+		[global::Android.Runtime.Register ("addTokenListener", "(Lcom/huawei/agconnect/core/service/auth/OnTokenListener;)V", "GetAddTokenListener_Lcom_huawei_agconnect_core_service_auth_OnTokenListener_Handler:Huawei.Agconnect.Core.Service.Auth.IAuthProviderInvoker, Shared.Droid.JPush")]
+		void AddTokenListener (global::Huawei.Agconnect.Core.Service.Auth.IOnTokenListener p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']/method[@name='getTokens' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[global::Android.Runtime.Register ("getTokens", "(Z)Lcom/huawei/hmf/tasks/Task;", "GetGetTokens_ZHandler:Huawei.Agconnect.Core.Service.Auth.IAuthProviderInvoker, Shared.Droid.JPush")]
+		global::Com.Huawei.Hmf.Tasks.Task GetTokens (bool p0);
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']/method[@name='removeTokenListener' and count(parameter)=1 and parameter[1][@type='com.huawei.agconnect.core.service.auth.OnTokenListener']]"
+		[global::Android.Runtime.Register ("removeTokenListener", "(Lcom/huawei/agconnect/core/service/auth/OnTokenListener;)V", "GetRemoveTokenListener_Lcom_huawei_agconnect_core_service_auth_OnTokenListener_Handler:Huawei.Agconnect.Core.Service.Auth.IAuthProviderInvoker, Shared.Droid.JPush")]
+		void RemoveTokenListener (global::Huawei.Agconnect.Core.Service.Auth.IOnTokenListener p0);
+
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='AuthProvider']"
 	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/AuthProvider", DoNotGenerateAcw=true)]
 	internal class IAuthProviderInvoker : global::Java.Lang.Object, global::Huawei.Agconnect.Core.Service.Auth.IAuthProvider {
 		
@@ -200,6 +228,21 @@ namespace Huawei.Agconnect.Core.Service.Auth {
 	}
 	
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='CredentialsProvider']"
+	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/CredentialsProvider", "", "Huawei.Agconnect.Core.Service.Auth.ICredentialsProviderInvoker")]
+	public partial interface ICredentialsProvider : IJavaObject, IJavaPeerable {
+
+		global::Com.Huawei.Hmf.Tasks.Task Tokens {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='CredentialsProvider']/method[@name='getTokens' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getTokens", "()Lcom/huawei/hmf/tasks/Task;", "GetGetTokensHandler:Huawei.Agconnect.Core.Service.Auth.ICredentialsProviderInvoker, Shared.Droid.JPush")] get;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='CredentialsProvider']/method[@name='getTokens' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[global::Android.Runtime.Register ("getTokens", "(Z)Lcom/huawei/hmf/tasks/Task;", "GetGetTokens_ZHandler:Huawei.Agconnect.Core.Service.Auth.ICredentialsProviderInvoker, Shared.Droid.JPush")]
+		global::Com.Huawei.Hmf.Tasks.Task GetTokens (bool p0);
+
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='CredentialsProvider']"
 	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/CredentialsProvider", DoNotGenerateAcw=true)]
 	internal class ICredentialsProviderInvoker : global::Java.Lang.Object, global::Huawei.Agconnect.Core.Service.Auth.ICredentialsProvider {
 		
@@ -311,6 +354,16 @@ namespace Huawei.Agconnect.Core.Service.Auth {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/agconnect/core/service/auth/CredentialsProvider", typeof (ICredentialsProviderInvoker));
 	}
 	
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='OnTokenListener']"
+	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/OnTokenListener", "", "Huawei.Agconnect.Core.Service.Auth.IOnTokenListenerInvoker")]
+	public partial interface IOnTokenListener : IJavaObject, IJavaPeerable {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='OnTokenListener']/method[@name='onChanged' and count(parameter)=1 and parameter[1][@type='com.huawei.agconnect.core.service.auth.TokenSnapshot']]"
+		[global::Android.Runtime.Register ("onChanged", "(Lcom/huawei/agconnect/core/service/auth/TokenSnapshot;)V", "GetOnChanged_Lcom_huawei_agconnect_core_service_auth_TokenSnapshot_Handler:Huawei.Agconnect.Core.Service.Auth.IOnTokenListenerInvoker, Shared.Droid.JPush")]
+		void OnChanged (global::Huawei.Agconnect.Core.Service.Auth.ITokenSnapshot p0);
+
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='OnTokenListener']"
 	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/OnTokenListener", DoNotGenerateAcw=true)]
 	internal class IOnTokenListenerInvoker : global::Java.Lang.Object, global::Huawei.Agconnect.Core.Service.Auth.IOnTokenListener {
@@ -438,6 +491,32 @@ namespace Huawei.Agconnect.Core.Service.Auth {
 		}
 	}
 	
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='Token']"
+	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/Token", "", "Huawei.Agconnect.Core.Service.Auth.ITokenInvoker")]
+	public partial interface IToken : IJavaObject, IJavaPeerable {
+
+		long Expiration {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='Token']/method[@name='getExpiration' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getExpiration", "()J", "GetGetExpirationHandler:Huawei.Agconnect.Core.Service.Auth.ITokenInvoker, Shared.Droid.JPush")] get;
+		}
+
+		long IssuedAt {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='Token']/method[@name='getIssuedAt' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getIssuedAt", "()J", "GetGetIssuedAtHandler:Huawei.Agconnect.Core.Service.Auth.ITokenInvoker, Shared.Droid.JPush")] get;
+		}
+
+		long NotBefore {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='Token']/method[@name='getNotBefore' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getNotBefore", "()J", "GetGetNotBeforeHandler:Huawei.Agconnect.Core.Service.Auth.ITokenInvoker, Shared.Droid.JPush")] get;
+		}
+
+		string TokenString {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='Token']/method[@name='getTokenString' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getTokenString", "()Ljava/lang/String;", "GetGetTokenStringHandler:Huawei.Agconnect.Core.Service.Auth.ITokenInvoker, Shared.Droid.JPush")] get;
+		}
+
+	}
+
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='Token']"
 	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/Token", DoNotGenerateAcw=true)]
 	internal class ITokenInvoker : global::Java.Lang.Object, global::Huawei.Agconnect.Core.Service.Auth.IToken {
@@ -602,5 +681,69 @@ namespace Huawei.Agconnect.Core.Service.Auth {
 		}
 		
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/agconnect/core/service/auth/Token", typeof (ITokenInvoker));
+	}
+	
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='TokenSnapshot']"
+	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/TokenSnapshot", "", "Huawei.Agconnect.Core.Service.Auth.ITokenSnapshotInvoker")]
+	public partial interface ITokenSnapshot : IJavaObject, IJavaPeerable {
+	}
+	
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.agconnect.core.service.auth']/interface[@name='TokenSnapshot']"
+	[global::Android.Runtime.Register ("com/huawei/agconnect/core/service/auth/TokenSnapshot", DoNotGenerateAcw=true)]
+	internal partial class ITokenSnapshotInvoker : global::Java.Lang.Object, global::Huawei.Agconnect.Core.Service.Auth.ITokenSnapshot {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/agconnect/core/service/auth/TokenSnapshot", typeof (ITokenSnapshotInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::Huawei.Agconnect.Core.Service.Auth.ITokenSnapshot GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Huawei.Agconnect.Core.Service.Auth.ITokenSnapshot> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.huawei.agconnect.core.service.auth.TokenSnapshot"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ITokenSnapshotInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
 	}
 }

@@ -213,6 +213,11 @@ namespace Com.Heytap.Mcssdk.Constant {
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.heytap.mcssdk.constant']/interface[@name='Constants.ApiFrequentlyErrorCode']"
+		[global::Android.Runtime.Register ("com/heytap/mcssdk/constant/Constants$ApiFrequentlyErrorCode", "", "Com.Heytap.Mcssdk.Constant.Constants/IApiFrequentlyErrorCodeInvoker")]
+		public partial interface IApiFrequentlyErrorCode : IJavaObject, IJavaPeerable {
+		}
+
 		[global::Android.Runtime.Register ("com/heytap/mcssdk/constant/Constants$ApiFrequentlyErrorCode", DoNotGenerateAcw=true)]
 		internal class IApiFrequentlyErrorCodeInvoker : global::Java.Lang.Object, IApiFrequentlyErrorCode {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/heytap/mcssdk/constant/Constants$ApiFrequentlyErrorCode", typeof (IApiFrequentlyErrorCodeInvoker));

@@ -455,4 +455,270 @@ namespace CN.Jpush.Android.Local
 		public abstract void SetAliasAndTags (global::Android.Content.Context p0, string p1, global::System.Collections.Generic.ICollection<string> p2, global::CN.Jpush.Android.Api.CallBackParams p3);
 
 	}
+
+	[global::Android.Runtime.Register ("cn/jpush/android/local/JPushAction", DoNotGenerateAcw=true)]
+	internal partial class JPushActionInvoker : global::CN.Jpush.Android.Local.JPushAction {
+		public JPushActionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("cn/jpush/android/local/JPushAction", typeof (JPushActionInvoker));
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		[global::Android.Runtime.Register ("beforLogin", "(Landroid/content/Context;Ljava/lang/String;ILjava/lang/String;)Ljava/lang/Object;", "GetBeforLogin_Landroid_content_Context_Ljava_lang_String_ILjava_lang_String_Handler")]
+		public override unsafe global::Java.Lang.Object BeforLogin (global::Android.Content.Context p0, string p1, int p2, string p3)
+		{
+			const string __id = "beforLogin.(Landroid/content/Context;Ljava/lang/String;ILjava/lang/String;)Ljava/lang/Object;";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (native_p3);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p3);
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("getPopWinActivity", "(Landroid/content/Context;)Lcn/jpush/android/local/ProxyActivityAction;", "GetGetPopWinActivity_Landroid_content_Context_Handler")]
+		public override unsafe global::CN.Jpush.Android.Local.ProxyActivityAction GetPopWinActivity (global::Android.Content.Context p0)
+		{
+			const string __id = "getPopWinActivity.(Landroid/content/Context;)Lcn/jpush/android/local/ProxyActivityAction;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::CN.Jpush.Android.Local.ProxyActivityAction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("getPushActivity", "(Landroid/content/Context;)Lcn/jpush/android/local/ProxyActivityAction;", "GetGetPushActivity_Landroid_content_Context_Handler")]
+		public override unsafe global::CN.Jpush.Android.Local.ProxyActivityAction GetPushActivity (global::Android.Content.Context p0)
+		{
+			const string __id = "getPushActivity.(Landroid/content/Context;)Lcn/jpush/android/local/ProxyActivityAction;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::CN.Jpush.Android.Local.ProxyActivityAction> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("handleAction", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;", "GetHandleAction_Landroid_content_Context_Ljava_lang_String_Ljava_lang_Object_Handler")]
+		public override unsafe global::Java.Lang.Object HandleAction (global::Android.Content.Context p0, string p1, global::Java.Lang.Object p2)
+		{
+			const string __id = "handleAction.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p2);
+			}
+		}
+
+		[global::Android.Runtime.Register ("handleNotificationIntent", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetHandleNotificationIntent_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public override unsafe void HandleNotificationIntent (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+		{
+			const string __id = "handleNotificationIntent.(Landroid/content/Context;Landroid/content/Intent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onActivityLifeCallback", "(Landroid/app/Activity;Ljava/lang/String;)V", "GetOnActivityLifeCallback_Landroid_app_Activity_Ljava_lang_String_Handler")]
+		public override unsafe void OnActivityLifeCallback (global::Android.App.Activity p0, string p1)
+		{
+			const string __id = "onActivityLifeCallback.(Landroid/app/Activity;Ljava/lang/String;)V";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				global::System.GC.KeepAlive (p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onInAppMessageArrived", "(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V", "GetOnInAppMessageArrived_Landroid_content_Context_Lcn_jpush_android_api_NotificationMessage_Handler")]
+		public override unsafe void OnInAppMessageArrived (global::Android.Content.Context p0, global::CN.Jpush.Android.Api.NotificationMessage p1)
+		{
+			const string __id = "onInAppMessageArrived.(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onInAppMessageClick", "(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V", "GetOnInAppMessageClick_Landroid_content_Context_Lcn_jpush_android_api_NotificationMessage_Handler")]
+		public override unsafe void OnInAppMessageClick (global::Android.Content.Context p0, global::CN.Jpush.Android.Api.NotificationMessage p1)
+		{
+			const string __id = "onInAppMessageClick.(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onJPushMessageReceive", "(Landroid/content/Context;Lcn/jpush/android/service/JPushMessageReceiver;Landroid/content/Intent;)V", "GetOnJPushMessageReceive_Landroid_content_Context_Lcn_jpush_android_service_JPushMessageReceiver_Landroid_content_Intent_Handler")]
+		public override unsafe void OnJPushMessageReceive (global::Android.Content.Context p0, global::CN.Jpush.Android.Service.JPushMessageReceiver p1, global::Android.Content.Intent p2)
+		{
+			const string __id = "onJPushMessageReceive.(Landroid/content/Context;Lcn/jpush/android/service/JPushMessageReceiver;Landroid/content/Intent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+				global::System.GC.KeepAlive (p2);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onMessage", "(Landroid/content/Context;Lcn/jpush/android/api/CustomMessage;)V", "GetOnMessage_Landroid_content_Context_Lcn_jpush_android_api_CustomMessage_Handler")]
+		public override unsafe void OnMessage (global::Android.Content.Context p0, global::CN.Jpush.Android.Api.CustomMessage p1)
+		{
+			const string __id = "onMessage.(Landroid/content/Context;Lcn/jpush/android/api/CustomMessage;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onMultiAction", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnMultiAction_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public override unsafe void OnMultiAction (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+		{
+			const string __id = "onMultiAction.(Landroid/content/Context;Landroid/content/Intent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onNotifyMessageArrived", "(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V", "GetOnNotifyMessageArrived_Landroid_content_Context_Lcn_jpush_android_api_NotificationMessage_Handler")]
+		public override unsafe void OnNotifyMessageArrived (global::Android.Content.Context p0, global::CN.Jpush.Android.Api.NotificationMessage p1)
+		{
+			const string __id = "onNotifyMessageArrived.(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onNotifyMessageOpened", "(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V", "GetOnNotifyMessageOpened_Landroid_content_Context_Lcn_jpush_android_api_NotificationMessage_Handler")]
+		public override unsafe void OnNotifyMessageOpened (global::Android.Content.Context p0, global::CN.Jpush.Android.Api.NotificationMessage p1)
+		{
+			const string __id = "onNotifyMessageOpened.(Landroid/content/Context;Lcn/jpush/android/api/NotificationMessage;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p1);
+			}
+		}
+
+		[global::Android.Runtime.Register ("onTagAliasResponse", "(Landroid/content/Context;JILandroid/content/Intent;)V", "GetOnTagAliasResponse_Landroid_content_Context_JILandroid_content_Intent_Handler")]
+		public override unsafe void OnTagAliasResponse (global::Android.Content.Context p0, long p1, int p2, global::Android.Content.Intent p3)
+		{
+			const string __id = "onTagAliasResponse.(Landroid/content/Context;JILandroid/content/Intent;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (p1);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+			}
+		}
+
+		[global::Android.Runtime.Register ("setAliasAndTags", "(Landroid/content/Context;Ljava/lang/String;Ljava/util/Set;Lcn/jpush/android/api/CallBackParams;)V", "GetSetAliasAndTags_Landroid_content_Context_Ljava_lang_String_Ljava_util_Set_Lcn_jpush_android_api_CallBackParams_Handler")]
+		public override unsafe void SetAliasAndTags (global::Android.Content.Context p0, string p1, global::System.Collections.Generic.ICollection<string> p2, global::CN.Jpush.Android.Api.CallBackParams p3)
+		{
+			const string __id = "setAliasAndTags.(Landroid/content/Context;Ljava/lang/String;Ljava/util/Set;Lcn/jpush/android/api/CallBackParams;)V";
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (p2);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				__args [2] = new JniArgumentValue (native_p2);
+				__args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				global::System.GC.KeepAlive (p0);
+				global::System.GC.KeepAlive (p3);
+			}
+		}
+
+	}
 }

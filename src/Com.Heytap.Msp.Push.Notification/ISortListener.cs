@@ -8,6 +8,15 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Heytap.Msp.Push.Notification {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.heytap.msp.push.notification']/interface[@name='ISortListener']"
+	[global::Android.Runtime.Register ("com/heytap/msp/push/notification/ISortListener", "", "Com.Heytap.Msp.Push.Notification.ISortListenerInvoker")]
+	public partial interface ISortListener : IJavaObject, IJavaPeerable {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.heytap.msp.push.notification']/interface[@name='ISortListener']/method[@name='buildCompleted' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='android.app.Notification.Builder'] and parameter[3][@type='java.util.List&lt;java.lang.String&gt;']]"
+		[global::Android.Runtime.Register ("buildCompleted", "(ZLandroid/app/Notification$Builder;Ljava/util/List;)V", "GetBuildCompleted_ZLandroid_app_Notification_Builder_Ljava_util_List_Handler:Com.Heytap.Msp.Push.Notification.ISortListenerInvoker, Shared.Droid.JPush")]
+		void BuildCompleted (bool p0, global::Android.App.Notification.Builder? p1, global::System.Collections.Generic.IList<string?>? p2);
+
+	}
+
 	/// <java-name>com/heytap/msp/push/notification/ISortListener</java-name>
 	[global::Android.Runtime.Register ("com/heytap/msp/push/notification/ISortListener", DoNotGenerateAcw=true)]
 	internal class ISortListenerInvoker : global::Java.Lang.Object, global::Com.Heytap.Msp.Push.Notification.ISortListener {

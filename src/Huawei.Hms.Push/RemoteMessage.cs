@@ -2100,6 +2100,11 @@ namespace Huawei.Hms.Push {
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/hms/push/RemoteMessage$Notification", typeof (global::Huawei.Hms.Push.RemoteMessage.Notification));
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.hms.push']/interface[@name='RemoteMessage.MessagePriority']"
+		[global::Android.Runtime.Register ("com/huawei/hms/push/RemoteMessage$MessagePriority", "", "Huawei.Hms.Push.RemoteMessage/IMessagePriorityInvoker")]
+		public partial interface IMessagePriority : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		/// <java-name>com/huawei/hms/push/RemoteMessage$MessagePriority</java-name>
 		[global::Android.Runtime.Register ("com/huawei/hms/push/RemoteMessage$MessagePriority", DoNotGenerateAcw=true)]
 		internal class IMessagePriorityInvoker : global::Java.Lang.Object, global::Huawei.Hms.Push.RemoteMessage.IMessagePriority {

@@ -129,4 +129,96 @@ namespace CN.Jiguang.Internal
         }
 
     }
+
+    [global::Android.Runtime.Register ("cn/jiguang/internal/JCoreHelperAction", DoNotGenerateAcw=true)]
+    internal partial class JCoreHelperActionInvoker : global::CN.Jiguang.Internal.JCoreHelperAction {
+        public JCoreHelperActionInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+        {
+        }
+
+        static readonly JniPeerMembers _members = new XAPeerMembers ("cn/jiguang/internal/JCoreHelperAction", typeof (JCoreHelperActionInvoker));
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        [global::Android.Runtime.Register ("onEvent", "(Landroid/content/Context;Ljava/lang/String;ILjava/lang/String;Landroid/os/Bundle;[Ljava/lang/Object;)Ljava/lang/Object;", "GetOnEvent_Landroid_content_Context_Ljava_lang_String_ILjava_lang_String_Landroid_os_Bundle_arrayLjava_lang_Object_Handler")]
+        public override unsafe global::Java.Lang.Object OnEvent (global::Android.Content.Context p0, string p1, int p2, string p3, global::Android.OS.Bundle p4, params global::Java.Lang.Object[] p5)
+        {
+            const string __id = "onEvent.(Landroid/content/Context;Ljava/lang/String;ILjava/lang/String;Landroid/os/Bundle;[Ljava/lang/Object;)Ljava/lang/Object;";
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p3 = JNIEnv.NewString (p3);
+            IntPtr native_p5 = JNIEnv.NewArray (p5);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [6];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (p2);
+                __args [3] = new JniArgumentValue (native_p3);
+                __args [4] = new JniArgumentValue ((p4 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p4).Handle);
+                __args [5] = new JniArgumentValue (native_p5);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p3);
+                if (p5 != null) {
+                    JNIEnv.CopyArray (native_p5, p5);
+                    JNIEnv.DeleteLocalRef (native_p5);
+                }
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p4);
+            }
+        }
+
+        [global::Android.Runtime.Register ("onCommonMethod", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;", "GetOnCommonMethod_Landroid_content_Context_Ljava_lang_String_Ljava_lang_Object_Handler")]
+        public override unsafe global::Java.Lang.Object OnCommonMethod (global::Android.Content.Context p0, string p1, global::Java.Lang.Object p2)
+        {
+            const string __id = "onCommonMethod.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;";
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p2);
+            }
+        }
+
+        [global::Android.Runtime.Register ("directHandle", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)Landroid/os/Bundle;", "GetDirectHandle_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+        public override unsafe global::Android.OS.Bundle DirectHandle (global::Android.Content.Context p0, string p1, string p2, global::Android.OS.Bundle p3)
+        {
+            const string __id = "directHandle.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Landroid/os/Bundle;)Landroid/os/Bundle;";
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue [4];
+                __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+                __args [1] = new JniArgumentValue (native_p1);
+                __args [2] = new JniArgumentValue (native_p2);
+                __args [3] = new JniArgumentValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
+                var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+                return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                global::System.GC.KeepAlive (p0);
+                global::System.GC.KeepAlive (p3);
+            }
+        }
+
+    }
 }

@@ -38,7 +38,7 @@ namespace Com.Heytap.Msp.Push.Notification {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.heytap.msp.push.notification']/class[@name='PushNotification']/constructor[@name='PushNotification' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public PushNotification ()
+		public unsafe PushNotification ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

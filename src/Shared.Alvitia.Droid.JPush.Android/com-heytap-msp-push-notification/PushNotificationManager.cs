@@ -38,7 +38,7 @@ namespace Com.Heytap.Msp.Push.Notification {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.heytap.msp.push.notification']/class[@name='PushNotificationManager']/constructor[@name='PushNotificationManager' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public PushNotificationManager ()
+		public unsafe PushNotificationManager ()
 			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

@@ -152,6 +152,11 @@ namespace Huawei.Hms.Support.HiAnalytics
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.hms.support.hianalytics']/interface[@name='HiAnalyticsConstant.Direction']"
+		[global::Android.Runtime.Register ("com/huawei/hms/support/hianalytics/HiAnalyticsConstant$Direction", "", "Huawei.Hms.Support.HiAnalytics.HiAnalyticsConstant/IDirectionInvoker")]
+		public partial interface IDirection : IJavaObject, IJavaPeerable {
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.huawei.hms.support.hianalytics']/class[@name='HiAnalyticsConstant.Direction']"
 		[global::Android.Runtime.Register ("com/huawei/hms/support/hianalytics/HiAnalyticsConstant$Direction", DoNotGenerateAcw=true)]
 		internal class IDirectionInvoker : global::Java.Lang.Object, IDirection {
@@ -270,6 +275,11 @@ namespace Huawei.Hms.Support.HiAnalytics
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.hms.support.hianalytics']/interface[@name='HiAnalyticsConstant.HaKey']"
+		[global::Android.Runtime.Register ("com/huawei/hms/support/hianalytics/HiAnalyticsConstant$HaKey", "", "Huawei.Hms.Support.HiAnalytics.HiAnalyticsConstant/IHaKeyInvoker")]
+		public partial interface IHaKey : IJavaObject, IJavaPeerable {
+		}
+
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.huawei.hms.support.hianalytics']/class[@name='HiAnalyticsConstant.HaKey']"
 		[global::Android.Runtime.Register ("com/huawei/hms/support/hianalytics/HiAnalyticsConstant$HaKey", DoNotGenerateAcw=true)]
 		internal class IHaKeyInvoker : global::Java.Lang.Object, IHaKey {
@@ -356,6 +366,11 @@ namespace Huawei.Hms.Support.HiAnalytics
 			private KeyAndValueConsts ()
 			{
 			}
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.huawei.hms.support.hianalytics']/interface[@name='HiAnalyticsConstant.KeyAndValue']"
+		[global::Android.Runtime.Register ("com/huawei/hms/support/hianalytics/HiAnalyticsConstant$KeyAndValue", "", "Huawei.Hms.Support.HiAnalytics.HiAnalyticsConstant/IKeyAndValueInvoker")]
+		public partial interface IKeyAndValue : IJavaObject, IJavaPeerable {
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.huawei.hms.support.hianalytics']/class[@name='HiAnalyticsConstant.KeyAndValue']"

@@ -78,7 +78,7 @@ namespace Com.Vivo.Push.Ups {
 			}
 		}
 
-		public static new global::Com.Vivo.Push.Ups.VUpsManager? Instance {
+		public static new unsafe global::Com.Vivo.Push.Ups.VUpsManager? Instance {
 			[Register ("getInstance", "()Lcom/vivo/push/ups/VUpsManager;", "")]
 			get {
 				const string __id = "getInstance.()Lcom/vivo/push/ups/VUpsManager;";

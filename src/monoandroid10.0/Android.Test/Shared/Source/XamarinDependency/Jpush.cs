@@ -51,7 +51,7 @@ namespace Com.Huawei.Secure.Android.Common.Encrypt.Rsa
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.secure.android.common.encrypt.rsa']/class[@name='RSAEncrypt']/constructor[@name='RSAEncrypt' and count(parameter)=0]"
 		[global::Android.Runtime.Register(".ctor", "()V", "")]
-		public RSAEncrypt() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RSAEncrypt() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -340,7 +340,7 @@ namespace Com.Huawei.Secure.Android.Common.Encrypt.Rsa
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.huawei.secure.android.common.encrypt.rsa']/class[@name='RSASign']/constructor[@name='RSASign' and count(parameter)=0]"
 		[global::Android.Runtime.Register(".ctor", "()V", "")]
-		public RSASign() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RSASign() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -61,6 +61,11 @@ namespace Com.Heytap.Msp.Push.Constant {
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.heytap.msp.push.constant']/interface[@name='AppConfigConstant.AppConfig']"
+		[global::Android.Runtime.Register ("com/heytap/msp/push/constant/AppConfigConstant$AppConfig", "", "Com.Heytap.Msp.Push.Constant.AppConfigConstant/IAppConfigInvoker")]
+		public partial interface IAppConfig : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.heytap.msp.push.constant']/class[@name='AppConfigConstant']/interface[@name='AppConfig']"
 		[global::Android.Runtime.Register ("com/heytap/msp/push/constant/AppConfigConstant$AppConfig", DoNotGenerateAcw=true)]
 		internal class IAppConfigInvoker : global::Java.Lang.Object, global::Com.Heytap.Msp.Push.Constant.AppConfigConstant.IAppConfig {

@@ -61,6 +61,11 @@ namespace Com.Heytap.Msp.Push.Constant {
 			}
 		}
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.heytap.msp.push.constant']/interface[@name='ConfigConstant.NotificationSort']"
+		[global::Android.Runtime.Register ("com/heytap/msp/push/constant/ConfigConstant$NotificationSort", "", "Com.Heytap.Msp.Push.Constant.ConfigConstant/INotificationSortInvoker")]
+		public partial interface INotificationSort : IJavaObject, IJavaPeerable {
+		}
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.heytap.msp.push.constant']/class[@name='ConfigConstant']/interface[@name='NotificationSort']"
 		[global::Android.Runtime.Register ("com/heytap/msp/push/constant/ConfigConstant$NotificationSort", DoNotGenerateAcw=true)]
 		internal class INotificationSortInvoker : global::Java.Lang.Object, global::Com.Heytap.Msp.Push.Constant.ConfigConstant.INotificationSort {

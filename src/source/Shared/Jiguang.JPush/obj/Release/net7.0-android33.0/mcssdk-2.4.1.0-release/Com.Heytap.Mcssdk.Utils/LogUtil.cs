@@ -149,7 +149,7 @@ namespace Com.Heytap.Mcssdk.Utils
         {
             try {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-                __args[0] = new global::Java.Interop.JniArgumentValue((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+                __args[0] = new global::Java.Interop.JniArgumentValue((e == null) ? IntPtr.Zero : e.Handle);
                 _members.StaticMethods.InvokeVoidMethod("e.(Ljava/lang/Exception;)V", __args);
             } finally {
                 global::System.GC.KeepAlive(e);
@@ -192,7 +192,7 @@ namespace Com.Heytap.Mcssdk.Utils
             try {
                 global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
                 __args[0] = new global::Java.Interop.JniArgumentValue(native_tag);
-                __args[1] = new global::Java.Interop.JniArgumentValue((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+                __args[1] = new global::Java.Interop.JniArgumentValue((e == null) ? IntPtr.Zero : e.Handle);
                 _members.StaticMethods.InvokeVoidMethod("e.(Ljava/lang/String;Ljava/lang/Throwable;)V", __args);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef(native_tag);
@@ -230,31 +230,31 @@ namespace Com.Heytap.Mcssdk.Utils
         }
 
         [global::Android.Runtime.Register("isD", "()Z", "")]
-        public static bool IsD()
+        public static unsafe bool IsD()
         {
             return _members.StaticMethods.InvokeBooleanMethod("isD.()Z", null);
         }
 
         [global::Android.Runtime.Register("isE", "()Z", "")]
-        public static bool IsE()
+        public static unsafe bool IsE()
         {
             return _members.StaticMethods.InvokeBooleanMethod("isE.()Z", null);
         }
 
         [global::Android.Runtime.Register("isI", "()Z", "")]
-        public static bool IsI()
+        public static unsafe bool IsI()
         {
             return _members.StaticMethods.InvokeBooleanMethod("isI.()Z", null);
         }
 
         [global::Android.Runtime.Register("isV", "()Z", "")]
-        public static bool IsV()
+        public static unsafe bool IsV()
         {
             return _members.StaticMethods.InvokeBooleanMethod("isV.()Z", null);
         }
 
         [global::Android.Runtime.Register("isW", "()Z", "")]
-        public static bool IsW()
+        public static unsafe bool IsW()
         {
             return _members.StaticMethods.InvokeBooleanMethod("isW.()Z", null);
         }

@@ -1,3 +1,7 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
 namespace Huawei.Hms.Support.Api.Client {
 
 
@@ -9,6 +13,114 @@ namespace Huawei.Hms.Support.Api.Client {
 
 		global::Huawei.Hms.Core.Aidl.IAIDLInvoke Service {
 			[global::Android.Runtime.Register ("getService", "()Lcom/huawei/hms/core/aidl/IAIDLInvoke;", "GetGetServiceHandler:Huawei.Hms.Support.Api.Client.IAidlApiClientInvoker, Shared.Droid.JPush")] get;
+		}
+
+	}
+
+	[global::Android.Runtime.Register ("com/huawei/hms/support/api/client/AidlApiClient", DoNotGenerateAcw=true)]
+	internal partial class IAidlApiClientInvoker : global::Java.Lang.Object, global::Huawei.Hms.Support.Api.Client.IAidlApiClient {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/huawei/hms/support/api/client/AidlApiClient", typeof (IAidlApiClientInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::Huawei.Hms.Support.Api.Client.IAidlApiClient GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Huawei.Hms.Support.Api.Client.IAidlApiClient> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.huawei.hms.support.api.client.AidlApiClient"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IAidlApiClientInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_getApiNameList;
+#pragma warning disable 0169
+		static Delegate GetGetApiNameListHandler ()
+		{
+			if (cb_getApiNameList == null)
+				cb_getApiNameList = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetApiNameList);
+			return cb_getApiNameList;
+		}
+
+		static IntPtr n_GetApiNameList (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Huawei.Hms.Support.Api.Client.IAidlApiClient __this = global::Java.Lang.Object.GetObject<global::Huawei.Hms.Support.Api.Client.IAidlApiClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaList<string>.ToLocalJniHandle (__this.ApiNameList);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getApiNameList;
+		public unsafe global::System.Collections.Generic.IList<string> ApiNameList {
+			get {
+				if (id_getApiNameList == IntPtr.Zero)
+					id_getApiNameList = JNIEnv.GetMethodID (class_ref, "getApiNameList", "()Ljava/util/List;");
+				return global::Android.Runtime.JavaList<string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getApiNameList), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_getService;
+#pragma warning disable 0169
+		static Delegate GetGetServiceHandler ()
+		{
+			if (cb_getService == null)
+				cb_getService = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetService);
+			return cb_getService;
+		}
+
+		static IntPtr n_GetService (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Huawei.Hms.Support.Api.Client.IAidlApiClient __this = global::Java.Lang.Object.GetObject<global::Huawei.Hms.Support.Api.Client.IAidlApiClient> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Service);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getService;
+		public unsafe global::Huawei.Hms.Core.Aidl.IAIDLInvoke Service {
+			get {
+				if (id_getService == IntPtr.Zero)
+					id_getService = JNIEnv.GetMethodID (class_ref, "getService", "()Lcom/huawei/hms/core/aidl/IAIDLInvoke;");
+				return global::Java.Lang.Object.GetObject<global::Huawei.Hms.Core.Aidl.IAIDLInvoke> (JNIEnv.CallObjectMethod (Handle, id_getService), JniHandleOwnership.TransferLocalRef);
+			}
 		}
 
 	}

@@ -1,0 +1,70 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Vivo.Push.Ups {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vivo.push.ups']/interface[@name='UPSTurnCallback']"
+	[global::Android.Runtime.Register ("com/vivo/push/ups/UPSTurnCallback", "", "Com.Vivo.Push.Ups.IUPSTurnCallbackInvoker")]
+	public partial interface IUPSTurnCallback : IJavaObject, IJavaPeerable {
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vivo.push.ups']/interface[@name='UPSTurnCallback']"
+	[global::Android.Runtime.Register ("com/vivo/push/ups/UPSTurnCallback", DoNotGenerateAcw=true)]
+	internal partial class IUPSTurnCallbackInvoker : global::Java.Lang.Object, global::Com.Vivo.Push.Ups.IUPSTurnCallback {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/vivo/push/ups/UPSTurnCallback", typeof (IUPSTurnCallbackInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::Com.Vivo.Push.Ups.IUPSTurnCallback GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Vivo.Push.Ups.IUPSTurnCallback> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.vivo.push.ups.UPSTurnCallback"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IUPSTurnCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+	}
+}

@@ -12,7 +12,11 @@ namespace Android.Runtime
 		internal static IEnumerable<object> Of (IntPtr handle) => ((IEnumerable) JavaVM.Get (handle).Value).Cast<object> ();
 
 		internal static IEnumerable<KeyValuePair<object, object>> Entries (IntPtr handle)
-			=> ((IDictionary) JavaVM.Get (handle).Value).Cast<DictionaryEntry> ().Select (e => new KeyValuePair<object, object> (e.Key, e.Value));
+		{
+			var e = ((IDictionary) JavaVM.Get (handle).Value).GetEnumerator ();
+			while (e.MoveNext ())
+				yield return new KeyValuePair<object, object> (e.Key, e.Value);
+		}
 	}
 
 	[Register ("java/util/ArrayList", DoNotGenerateAcw = true)]

@@ -80,7 +80,6 @@ namespace Java.Interop
 			public unsafe void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Invoke (encodedMember, parameters);
 			public unsafe bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, parameters);
 			public unsafe int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Invoke (encodedMember, parameters);
-			public unsafe long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => (long) Invoke (encodedMember, parameters);
 			public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => Ref (Invoke (encodedMember, parameters));
 		}
 
@@ -94,12 +93,8 @@ namespace Java.Interop
 			void Set (string encodedMember, IJavaPeerable self, object javaValue) => JavaVM.SetField (members.JniPeerTypeName, self.PeerReference.Handle, encodedMember, javaValue);
 
 			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => Ref (Get (encodedMember, self));
-			public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => (bool) Get (encodedMember, self);
 			public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
-			public long GetInt64Value (string encodedMember, IJavaPeerable self) => (long) Get (encodedMember, self);
-			public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
-			public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
 			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, value.Handle);
 		}
 
@@ -116,11 +111,9 @@ namespace Java.Interop
 			public bool GetBooleanValue (string encodedMember) => (bool) Get (encodedMember);
 			public sbyte GetSByteValue (string encodedMember) => (sbyte) Get (encodedMember);
 			public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
-			public long GetInt64Value (string encodedMember) => (long) Get (encodedMember);
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, sbyte value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, value.Handle);
 		}
 	}

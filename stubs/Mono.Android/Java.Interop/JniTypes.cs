@@ -22,8 +22,6 @@ namespace Java.Interop
 			Handle = handle;
 			Type = type;
 		}
-
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	// One JNI argument: a primitive or an object handle, kept as its 64 bits.
@@ -32,7 +30,6 @@ namespace Java.Interop
 		internal readonly long Bits;
 
 		public JniArgumentValue (bool value) { Bits = value ? 1 : 0; }
-		public JniArgumentValue (sbyte value) { Bits = value; }
 		public JniArgumentValue (int value) { Bits = value; }
 		public JniArgumentValue (long value) { Bits = value; }
 		public JniArgumentValue (IntPtr value) { Bits = (long) value; }

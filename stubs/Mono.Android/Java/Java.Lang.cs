@@ -74,8 +74,6 @@ namespace Java.Lang
 	{
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Long (long value) : base ("java/lang/Long", value) { }
-
-		public long LongValue () => Convert.ToInt64 (Value);
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -43,7 +43,11 @@ namespace Android.Runtime
 		}
 
 		// self is null for a static method; result is a .NET value, marshalled by the method's return type
-		public abstract bool Invoke (JavaInstance self, string name, string signature, object[] args, out object result);
+		public virtual bool Invoke (JavaInstance self, string name, string signature, object[] args, out object result)
+		{
+			result = null;
+			return false;
+		}
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true)]
@@ -106,7 +110,6 @@ namespace Android.Runtime
 			if (declaringType != null && name == "java/lang/Object")
 				name = className;
 			var o = New (name);
-			o.ConstructorSignature = signature;
 			o.ConstructorArgs = args;
 			Record (new JavaCall (name, "<init>", signature, args, o));
 			(StandIn (name) ?? StandIn (className))?.Construct (o, signature, args);

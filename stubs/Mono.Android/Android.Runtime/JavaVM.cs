@@ -25,7 +25,6 @@ namespace Android.Runtime
 		// the content of a string, array, list, map, set, boxed number or class object
 		public object Value { get; set; }
 		public IJavaObject Peer { get; internal set; }
-		public string ConstructorSignature { get; internal set; }
 		public object[] ConstructorArgs { get; internal set; } = Array.Empty<object> ();
 
 		public object this [string field] {

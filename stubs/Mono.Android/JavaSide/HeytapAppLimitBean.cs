@@ -12,11 +12,5 @@ namespace Android.Runtime.JavaSide
 			self ["lastedTime"] = args [0];
 			self ["count"] = args [1];
 		}
-
-		public override bool Invoke (JavaInstance self, string name, string signature, object[] args, out object result)
-		{
-			result = null;
-			return false;
-		}
 	}
 }

@@ -14,11 +14,5 @@ namespace Android.Runtime.JavaSide
 			self ["rquestId"] = args [2];
 			self ["body"] = args [3];
 		}
-
-		public override bool Invoke (JavaInstance self, string name, string signature, object[] args, out object result)
-		{
-			result = null;
-			return false;
-		}
 	}
 }

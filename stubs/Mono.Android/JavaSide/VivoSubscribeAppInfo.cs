@@ -13,11 +13,5 @@ namespace Android.Runtime.JavaSide
 			self ["targetStatus"] = args [1];
 			self ["actualStatus"] = args [2];
 		}
-
-		public override bool Invoke (JavaInstance self, string name, string signature, object[] args, out object result)
-		{
-			result = null;
-			return false;
-		}
 	}
 }

@@ -34,6 +34,18 @@ namespace CN.Jpush.Android.Local {
 		protected ProxyActivityAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='cn.jpush.android.local']/class[@name='ProxyActivityAction']/constructor[@name='ProxyActivityAction' and count(parameter)=0]"
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		protected unsafe ProxyActivityAction () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 
 	[global::Android.Runtime.Register ("cn/jpush/android/local/ProxyActivityAction", DoNotGenerateAcw=true)]

@@ -17,13 +17,18 @@ using JObject = Java.Lang.Object;
 
 namespace Shared.Droid.JPush.Tests
 {
+	class AppProxyActivity : ProxyActivityAction
+	{
+	}
+
 	// The app's JPush action: records what the SDK hands it and answers its queries.
 	class AppJPushAction : JPushAction
 	{
 		public readonly List<object> Got = new List<object> ();
 		public override JObject BeforLogin (Context c, string p1, int p2, string p3) => null;
 		public override ProxyActivityAction GetPopWinActivity (Context c) => null;
-		public override ProxyActivityAction GetPushActivity (Context c) => null;
+		public readonly ProxyActivityAction Proxy = new AppProxyActivity ();
+		public override ProxyActivityAction GetPushActivity (Context c) => Proxy;
 		public override JObject HandleAction (Context c, string action, JObject arg)
 		{
 			var reply = new Bundle ();
@@ -119,6 +124,9 @@ namespace Shared.Droid.JPush.Tests
 			Assert.Equal (true, JavaVM.CallFromJava (action, "isSupportedCMD", "(Ljava/lang/String;I)Z", "tags", 2));
 			var reply = (Bundle) JavaVM.CallFromJava (action, "handleAction", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;", Ctx, "echo", query);
 			Assert.Equal ("ping!", reply.GetString ("echo"));
+			var proxy = JavaVM.CallFromJava (action, "getPushActivity", "(Landroid/content/Context;)Lcn/jpush/android/local/ProxyActivityAction;", Ctx);
+			Assert.Same (action.Proxy, proxy);
+			Assert.Equal ("cn/jpush/android/local/ProxyActivityAction", JavaVM.Get (action.Proxy).ClassName);
 		}
 
 		[Fact]

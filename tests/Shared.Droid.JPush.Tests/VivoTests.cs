@@ -24,6 +24,8 @@ namespace Shared.Droid.JPush.Tests
 
 		class UpsCallback : Java.Lang.Object, IUPSRegisterCallback, IUPSTurnCallback
 		{
+			public readonly List<Java.Lang.Object> Results = new List<Java.Lang.Object> ();
+			public void OnResult (Java.Lang.Object result) => Results.Add (result);
 		}
 
 		class AppReceiver : BasePushMessageReceiver
@@ -102,6 +104,15 @@ namespace Shared.Droid.JPush.Tests
 			foreach (var name in new[] { "unRegisterToken", "turnOnPush", "turnOffPush" })
 				Assert.Equal (new object[] { Application.Context, callback }, JavaVM.CallsTo (name).Last (c => c.ClassName == "com/vivo/push/ups/VUpsManager").Args);
 			Assert.Equal (0, ((Bundle) JavaVM.CallsTo ("onCommandResult").Last ().Args [1]).GetInt ("code"));
+
+			var token = JavaVM.New ("com/vivo/push/ups/TokenResult");
+			JavaVM.CallFromJava ((IUPSRegisterCallback) JavaVM.CallsTo ("registerToken").Last ().Args [4], "onResult", "(Ljava/lang/Object;)V", token);
+			JavaVM.CallFromJava ((IUPSTurnCallback) JavaVM.CallsTo ("turnOnPush").Last ().Args [1], "onResult", "(Ljava/lang/Object;)V", new Java.Lang.Integer (0));
+			Assert.Equal (new object[] { token.Handle, 0 }, new object[] { callback.Results [0].Handle, ((Java.Lang.Integer) callback.Results [1]).IntValue () });
+			var java = JavaVM.New ("com/vivo/push/ups/UPSTurnCallback");
+			Java.Lang.Object.GetObject<IUPSTurnCallback> (java.Handle, JniHandleOwnership.DoNotTransfer).OnResult (new Java.Lang.Integer (101));
+			var call = JavaVM.CallsTo ("onResult").Last ();
+			Assert.Equal (new object[] { java, 101 }, new object[] { call.Target, call.Args [0] });
 		}
 
 		[Fact]

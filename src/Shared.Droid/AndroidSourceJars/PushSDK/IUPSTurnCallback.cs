@@ -6,7 +6,7 @@ namespace Com.Vivo.Push.Ups {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vivo.push.ups']/interface[@name='UPSTurnCallback']"
 	[global::Android.Runtime.Register ("com/vivo/push/ups/UPSTurnCallback", "", "Com.Vivo.Push.Ups.IUPSTurnCallbackInvoker")]
-	public partial interface IUPSTurnCallback : IJavaObject, IJavaPeerable {
+	public partial interface IUPSTurnCallback : global::Com.Vivo.Push.Ups.ICallbackResult {
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.vivo.push.ups']/interface[@name='UPSTurnCallback']"
@@ -64,6 +64,16 @@ namespace Com.Vivo.Push.Ups {
 			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		IntPtr id_onResult_Ljava_lang_Object_;
+		public unsafe void OnResult (global::Java.Lang.Object p0)
+		{
+			if (id_onResult_Ljava_lang_Object_ == IntPtr.Zero)
+				id_onResult_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Ljava/lang/Object;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Ljava_lang_Object_, __args);
 		}
 
 	}

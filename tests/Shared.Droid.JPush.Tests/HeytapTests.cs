@@ -73,6 +73,8 @@ namespace Shared.Droid.JPush.Tests
 			Assert.Same (callbacks, Last (manager, "enableAppNotificationSwitch").Args [0]);
 			Assert.Same (callbacks, Last (manager, "getAppNotificationSwitch").Args [0]);
 			Assert.Contains (JavaVM.CallsTo ("pausePush"), c => c.ClassName == manager);
+			Assert.NotNull (HeytapPushManager.PushNotificationManager);
+			Assert.Same (PushNotificationManager.Instance, HeytapPushManager.PushNotificationManager);
 
 			var service = PushService.Instance.Init (ctx, false);
 			service.Register (ctx, "op-key", "op-secret", callbacks);
@@ -137,6 +139,9 @@ namespace Shared.Droid.JPush.Tests
 			var prefs = SharedPreferenceManager.Instance;
 			prefs.SetIntData ("switch", AppConfigConstant.AppConfig.AppConfigNotificationSwitchOpen);
 			prefs.SetLongData ("interval", Com.Heytap.Mcssdk.Constant.Constants.MillsOfDay);
+			prefs.HasDefaultChannelCreated = true;
+			prefs.SaveDecryptTag ("tag-1");
+			prefs.SaveLastUploadUniqueID ("upload-1");
 			var runnable = new AppRunnable ();
 			ThreadUtil.ExecuteOnBackground (runnable);
 			ThreadUtil.ExecuteOnUiThread (runnable);
@@ -151,6 +156,8 @@ namespace Shared.Droid.JPush.Tests
 
 			Assert.NotEqual ("register-id", secret);
 			Assert.Equal ("register-id", AESEncrypt.Decrypt (key, secret));
+			Assert.Equal ("register-id", AESEncrypt.Decrypt (AESEncrypt.SdkAppSecret, AESEncrypt.Encrypt ("register-id")));
+			Assert.Equal (new object[] { true, "tag-1", "upload-1" }, new object[] { prefs.HasDefaultChannelCreated, prefs.DecryptTag, prefs.LastUpdataUniqueID });
 			Assert.Equal (new object[] { 1, 86400000L, 9 }, new object[] { prefs.GetIntData ("switch"), prefs.GetLongData ("interval"), prefs.GetIntData ("none", 9) });
 			Assert.Equal (2, runnable.Runs);
 			Assert.True (LogUtil.IsD ());

@@ -58,11 +58,12 @@ namespace Shared.Droid.JPush.Tests
 		[Fact]
 		public void RemoteMessageBuilderBuildsTheUpstreamMessage ()
 		{
-			var message = new RemoteMessage.Builder ("server@push.hcm.com")
+			var builder = new RemoteMessage.Builder ("server@push.hcm.com")
 				.SetMessageId ("m-9").SetTtl (120).SetCollapseKey ("news")
 				.SetData (new Dictionary<string, string> { { "a", "1" }, { "b", "2" } })
-				.AddData ("c", "3")
-				.Build ();
+				.AddData ("c", "3");
+			var message = builder.Build ();
+			builder.ClearData ().AddData ("d", "4");
 
 			Assert.Equal (("server@push.hcm.com", "m-9", 120, "news"), (message.To, message.MessageId, message.Ttl, message.CollapseKey));
 			Assert.Equal (new Dictionary<string, string> { { "a", "1" }, { "b", "2" }, { "c", "3" } }, message.DataOfMap);
@@ -115,7 +116,10 @@ namespace Shared.Droid.JPush.Tests
 		{
 			var body = new Bundle ();
 			body.PutString ("token", "t-3");
-			var buffer = new DataBuffer ("push.gettoken", 2).AddBody (body);
+			var buffer = new DataBuffer ("push.gettoken", 2);
+			Assert.Equal (0, buffer.BodySize);
+			buffer.AddBody (body);
+			Assert.Equal (1, buffer.BodySize);
 			var callback = new AppCallback ();
 			var invoke = new AppInvoke ();
 			var impl = new AppInvokeImpl ();

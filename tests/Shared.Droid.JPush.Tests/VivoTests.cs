@@ -154,13 +154,16 @@ namespace Shared.Droid.JPush.Tests
 		{
 			var item = new InsideNotificationItem { Title = "T", Content = "C", MsgId = 1234567890123L, NotifyType = 2, ShowTime = true, Params = new Dictionary<string, string> { { "a", "b" } }, AppType = 5, IsShowBigPicOnMobileNet = true };
 			item.SetIsMacroReplace (UPSNotificationMessage.Ismacroreplace);
+			item.SetTragetContext ("target-1");
 			var message = new UnvarnishedMessage { Message = "m", MsgId = 9L, TargetType = 1, TragetContent = "tc", Params = new Dictionary<string, string> { { "x", "y" } } };
 			var info = new SubscribeAppInfo ("app", SubscribeAppInfo.Subscirbe, SubscribeAppInfo.SubscirbeCancle);
 			info.ActualStatus = SubscribeAppInfo.Subscirbe;
 
 			Assert.Equal (new object[] { "T", "C", 1234567890123L, 2, true, "b", 5, true, 1 },
 				new object[] { item.Title, item.Content, item.MsgId, item.NotifyType, item.ShowTime, item.Params ["a"], item.AppType, item.IsShowBigPicOnMobileNet, item.GetIsMacroReplace () });
-			Assert.Equal (new object[] { "m", 9L, 1, "tc", "y" }, new object[] { message.Message, message.MsgId, message.TargetType, message.TragetContent, message.Params ["x"] });
+			Assert.Equal (new object[] { true, "target-1" }, new object[] { item.IsMacroReplace, item.TragetContent });
+			foreach (var m in new[] { message, new UnvarnishedMessage (message.UnpackToJson ()) })
+				Assert.Equal (new object[] { "m", 9L, 1, "tc", "y" }, new object[] { m.Message, m.MsgId, m.TargetType, m.TragetContent, m.Params ["x"] });
 			Assert.Equal (new object[] { "app", 1, 1 }, new object[] { info.Name, info.TargetStatus, info.ActualStatus });
 		}
 
@@ -174,13 +177,14 @@ namespace Shared.Droid.JPush.Tests
 			command.OnBind (intent);
 			client.OnBind (intent);
 			ContextDelegate.SetEnable (true);
-			ContextDelegate.GetContext (Application.Context);
+			var context = ContextDelegate.GetContext (Application.Context);
 
 			Assert.Equal (new[] { "com/vivo/push/sdk/service/CommandService", "com/vivo/push/sdk/service/CommandClientService", "com/vivo/push/sdk/service/LinkProxyActivity" },
 				new Java.Lang.Object[] { command, client, proxy }.Select (s => JavaVM.Get (s).ClassName));
 			Assert.Equal (new[] { command.Handle, client.Handle }, JavaVM.CallsTo ("onBind").TakeLast (2).Select (c => c.Target.Handle));
 			Assert.Equal ("com.example.app", ((Intent) JavaVM.CallsTo ("onBind").Last ().Args [0]).GetStringExtra ("pkgName"));
 			Assert.Same (ContextDelegate.Instance, ContextDelegate.Instance);
+			Assert.Same (Application.Context, context);
 			Assert.Equal (new object[] { true, Application.Context }, new[] { JavaVM.CallsTo ("setEnable").Last ().Args [0], JavaVM.CallsTo ("getContext").Last ().Args [0] });
 		}
 	}

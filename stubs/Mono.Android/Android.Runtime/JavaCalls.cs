@@ -2,7 +2,7 @@
 // DESIGN.md ("Calls into Java"), in order: a Java class stand-in (JavaClassStandIn) answers for its class;
 // getX()/isX() read field x and setX(v) stores it; a method returning its own class returns the object
 // (builders; with one argument it stores it under the method's name); build(…) makes a new object of its
-// return class holding the builder's fields; a static getInstance(…) gives the one instance of its class;
+// return class holding the builder's fields (a map field copied); a static getInstance(…) gives the one instance of its class;
 // a Java enum answers name(), ordinal(), values() and valueOf(); anything else returns Java's default.
 // Every call is recorded in Calls.
 using System;
@@ -151,14 +151,8 @@ namespace Android.Runtime
 				return result;
 			var fields = target ?? Statics (memberClass);
 			bool ownClass = ret == "L" + className + ";" || ret == "L" + memberClass + ";";
-			if (target == null && name == "getInstance" && ret [0] == 'L') {
-				lock (sync) {
-					var cls = ret.Substring (1, ret.Length - 2);
-					if (!singletons.TryGetValue (cls, out var one))
-						singletons [cls] = one = New (cls);
-					return one;
-				}
-			}
+			if (target == null && name == "getInstance" && ret [0] == 'L')
+				return Singleton (ret.Substring (1, ret.Length - 2));
 			if (EnumAnswer (target, memberClass, name, ret, args, out result))
 				return result;
 			if (args.Length == 0 && ret != "V" && (name.Length > 3 && name.StartsWith ("get") || name.Length > 2 && name.StartsWith ("is") && ret == "Z"))
@@ -175,11 +169,26 @@ namespace Android.Runtime
 			if (name == "build" && ret [0] == 'L' && target != null) {
 				var built = New (ret.Substring (1, ret.Length - 2));
 				foreach (var f in target.Fields)
-					built.Fields [f.Key] = f.Value;
+					built.Fields [f.Key] = f.Value is Dictionary<object, object> map ? new Dictionary<object, object> (map) : f.Value;
 				return built;
 			}
 			return null;
 		}
+
+		// The one instance of a class, as its static getInstance() gives it.
+		internal static JavaInstance Singleton (string className)
+		{
+			lock (sync) {
+				if (!singletons.TryGetValue (className, out var one))
+					singletons [className] = one = New (className);
+				return one;
+			}
+		}
+
+		// A constant field of the binding of a class (e.g. AESEncrypt's SDK_APP_SECRET), by its Java name, as the binding gives it.
+		internal static object Constant (string className, string field) =>
+			TypesFor (className).SelectMany (t => t.GetFields (BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+				.FirstOrDefault (f => f.IsLiteral && f.GetCustomAttribute<RegisterAttribute> ()?.Name == field)?.GetRawConstantValue ();
 
 		// Fields: instance fields by name on the object, static ones on the class; an enum constant is made on first read.
 		internal static object GetField (string memberClass, IntPtr self, string encodedMember)

@@ -73,7 +73,6 @@ namespace Shared.Droid.JPush.Tests
 			Assert.Same (callbacks, Last (manager, "enableAppNotificationSwitch").Args [0]);
 			Assert.Same (callbacks, Last (manager, "getAppNotificationSwitch").Args [0]);
 			Assert.Contains (JavaVM.CallsTo ("pausePush"), c => c.ClassName == manager);
-			Assert.NotNull (HeytapPushManager.PushNotificationManager);
 			Assert.Same (PushNotificationManager.Instance, HeytapPushManager.PushNotificationManager);
 
 			var service = PushService.Instance.Init (ctx, false);

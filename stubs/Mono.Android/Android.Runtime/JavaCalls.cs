@@ -2,8 +2,9 @@
 // DESIGN.md ("Calls into Java"), in order: a Java class stand-in (JavaClassStandIn) answers for its class;
 // getX()/isX() read field x and setX(v) stores it; a method returning its own class returns the object
 // (builders; with one argument it stores it under the method's name); build(…) makes a new object of its
-// return class holding the builder's fields (a map field copied); a static getInstance(…) gives the one instance of its class;
-// a Java enum answers name(), ordinal(), values() and valueOf(); anything else returns Java's default.
+// return class holding the builder's fields (a map field copied); a static getInstance(…) gives the one
+// instance of its class; a Java enum answers name(), ordinal(), values() and valueOf(); anything else returns
+// Java's default.
 // Every call is recorded in Calls.
 using System;
 using System.Collections.Generic;

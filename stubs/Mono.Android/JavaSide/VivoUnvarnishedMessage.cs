@@ -15,7 +15,8 @@ namespace Android.Runtime.JavaSide
 		{
 			if (signature != "(Ljava/lang/String;)V" || args [0] == null)
 				return;
-			var json = JsonDocument.Parse ((string) args [0]).RootElement;
+			using var doc = JsonDocument.Parse ((string) args [0]);
+			var json = doc.RootElement;
 			JsonElement v;
 			if (json.TryGetProperty ("message", out v))
 				self ["message"] = v.GetString ();

@@ -35,6 +35,13 @@ namespace Shared.Droid.JPush.Tests
 			public void ProcessMessage (Context p0, DataMessage p1) => Got = new object[] { p0, p1 };
 		}
 
+		class AppMcsService : Java.Lang.Object, Com.Mcs.Aidl.IMcsSdkService
+		{
+			public Android.OS.IBinder Binder;
+			public Android.OS.IBinder AsBinder () => Binder;
+			public void Process (Android.OS.Bundle p0) { }
+		}
+
 		class AppRunnable : Java.Lang.Object, Java.Lang.IRunnable
 		{
 			public int Runs;
@@ -127,6 +134,8 @@ namespace Shared.Droid.JPush.Tests
 				Assert.Equal (new object[] { intent }, JavaVM.CallsTo ("onBind").Last ().Args);
 				Assert.Equal (JavaVM.Get (service).ClassName, JavaVM.CallsTo ("onBind").Last ().ClassName);
 			}
+			var mcs = new AppMcsService { Binder = Java.Lang.Object.GetObject<Android.OS.IBinder> (JavaVM.New ("android/os/Binder").Handle, JniHandleOwnership.DoNotTransfer) };
+			Assert.Same (mcs.Binder, JavaVM.CallFromJava (mcs, "asBinder", "()Landroid/os/IBinder;"));
 		}
 
 		[Fact]

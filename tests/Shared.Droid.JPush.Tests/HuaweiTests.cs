@@ -105,7 +105,8 @@ namespace Shared.Droid.JPush.Tests
 		class AppInvokeImpl : Java.Lang.Object, IAIDLInvoke, IAIDLCallback
 		{
 			public readonly List<string> Got = new List<string> ();
-			public IBinder AsBinder () => null;
+			public IBinder Binder;
+			public IBinder AsBinder () => Binder;
 			public void SyncCall (DataBuffer buffer) => Got.Add ("sync " + buffer.Uri);
 			public void AsyncCall (DataBuffer buffer, IAIDLCallback callback) => Got.Add ("async " + buffer.Uri);
 			public void Call (DataBuffer buffer) => Got.Add ("call " + buffer.Uri);
@@ -122,7 +123,7 @@ namespace Shared.Droid.JPush.Tests
 			Assert.Equal (1, buffer.BodySize);
 			var callback = new AppCallback ();
 			var invoke = new AppInvoke ();
-			var impl = new AppInvokeImpl ();
+			var impl = new AppInvokeImpl { Binder = invoke };
 			var javaCallback = JavaVM.New ("com/huawei/hms/core/aidl/IAIDLCallback");
 
 			JavaVM.CallFromJava (invoke, "syncCall", "(Lcom/huawei/hms/core/aidl/DataBuffer;)V", buffer);
@@ -138,6 +139,13 @@ namespace Shared.Droid.JPush.Tests
 			var reply = (DataBuffer) JavaVM.CallsTo ("call").Single (c => c.Target == javaCallback).Args [0];
 			Assert.Equal ("push.gettoken.reply", reply.Uri);
 			Assert.Equal (new[] { "sync push.gettoken", "async push.gettoken", "call push.gettoken" }, impl.Got);
+			Assert.Same (callback, AIDLCallbackStub.AsInterface (callback));
+			Assert.Same (invoke, AIDLInvokeStub.AsInterface (invoke));
+			Assert.Null (AIDLCallbackStub.AsInterface (invoke));
+			Assert.Null (AIDLInvokeStub.AsInterface (null));
+			Assert.Same (callback, callback.AsBinder ());
+			Assert.Same (invoke, JavaVM.CallFromJava (invoke, "asBinder", "()Landroid/os/IBinder;"));
+			Assert.Same (invoke, JavaVM.CallFromJava (impl, "asBinder", "()Landroid/os/IBinder;"));
 		}
 
 		[Fact]
@@ -206,6 +214,7 @@ namespace Shared.Droid.JPush.Tests
 			var auth = Java.Lang.Object.GetObject<IAuthProvider> (javaAuth.Handle, JniHandleOwnership.DoNotTransfer);
 			var credentials = Java.Lang.Object.GetObject<ICredentialsProvider> (javaCredentials.Handle, JniHandleOwnership.DoNotTransfer);
 			var token = Java.Lang.Object.GetObject<IToken> (javaToken.Handle, JniHandleOwnership.DoNotTransfer);
+			var options = Java.Lang.Object.GetObject<Huawei.Agconnect.IAGConnectOptions> (JavaVM.New ("com/huawei/agconnect/AGConnectOptions").Handle, JniHandleOwnership.DoNotTransfer);
 			var listener = new AppTokenListener ();
 			auth.AddTokenListener (listener);
 			var snapshot = JavaVM.New ("com/huawei/agconnect/core/service/auth/TokenSnapshot");
@@ -217,6 +226,7 @@ namespace Shared.Droid.JPush.Tests
 			Assert.Equal (tasks.Handle, credentials.Tokens.Handle);
 			Assert.Equal (("jwt", 3600L, 100L, 90L), (token.TokenString, token.Expiration, token.IssuedAt, token.NotBefore));
 			Assert.Equal (snapshot.Handle, listener.Got.Handle);
+			Assert.Equal ((2, "x", true), (options.GetInt ("agcgw/port", 2), options.GetString ("client/app_id", "x"), options.GetBoolean ("region/cn", true)));
 			Assert.Throws<System.InvalidCastException> (() => Java.Lang.Object.GetObject<IToken> (JavaVM.New (javaAuth.ClassName).Handle, JniHandleOwnership.DoNotTransfer));
 		}
 

@@ -3,8 +3,9 @@
 // getX()/isX() read field x and setX(v) stores it; a method returning its own class returns the object
 // (builders; with one argument it stores it under the method's name); build(…) makes a new object of its
 // return class holding the builder's fields (a map field copied); a static getInstance(…) gives the one
-// instance of its class; a Java enum answers name(), ordinal(), values() and valueOf(); anything else returns
-// Java's default.
+// instance of its class; a Binder's asBinder() is itself, a static asInterface(binder) gives back a local binder
+// that implements its return type (AIDL's Stub); a Java enum answers name(), ordinal(), values() and valueOf();
+// anything else returns Java's default.
 // Every call is recorded in Calls.
 using System;
 using System.Collections.Generic;
@@ -154,6 +155,10 @@ namespace Android.Runtime
 			bool ownClass = ret == "L" + className + ";" || ret == "L" + memberClass + ";";
 			if (target == null && name == "getInstance" && ret [0] == 'L')
 				return Singleton (ret.Substring (1, ret.Length - 2));
+			if (target != null && name == "asBinder" && args.Length == 0 && IsInstanceOf (target.Handle, "android/os/Binder"))
+				return target;
+			if (target == null && name == "asInterface" && args.Length == 1 && ret [0] == 'L')
+				return args [0] != null && IsInstanceOf ((IntPtr) ToJava (args [0]), ret.Substring (1, ret.Length - 2)) ? args [0] : null;
 			if (EnumAnswer (target, memberClass, name, ret, args, out result))
 				return result;
 			if (args.Length == 0 && ret != "V" && (name.Length > 3 && name.StartsWith ("get") || name.Length > 2 && name.StartsWith ("is") && ret == "Z"))

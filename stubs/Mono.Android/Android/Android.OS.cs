@@ -13,7 +13,27 @@ namespace Android.OS
 
 	public interface IInterface : IJavaObject, IJavaPeerable
 	{
+		[Register ("asBinder", "()Landroid/os/IBinder;", "GetAsBinderHandler:Android.OS.IInterfaceInvoker, Mono.Android")]
 		IBinder AsBinder ();
+	}
+
+	// The connector of IInterface.asBinder(): Java calling it on an app's class that implements an AIDL interface.
+	static class IInterfaceInvoker
+	{
+		static Delegate cb_asBinder;
+
+		static Delegate GetAsBinderHandler ()
+		{
+			if (cb_asBinder == null)
+				cb_asBinder = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_AsBinder);
+			return cb_asBinder;
+		}
+
+		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = Java.Lang.Object.GetObject<IInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
+		}
 	}
 
 	[Register ("android/os/Binder", DoNotGenerateAcw = true)]
